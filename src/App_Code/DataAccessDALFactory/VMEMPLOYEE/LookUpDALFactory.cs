@@ -1,8 +1,5 @@
 #region Namespaces
 
-using System;
-
-using Bralerio.AppServices.DataAccess.DALFactory;
 using Bralerio.Shared.DataAccess;
 #endregion
 
